@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: a plain replacement that lets the game scripts build and run.
+namespace UnityEngine.EventSystems
+{
+    public class StandaloneInputModule : MonoBehaviour
+    {
+    }
+}
