@@ -1400,6 +1400,9 @@ public class MainSystem : MonoBehaviour
         panel1_1.qishi = booletr.GetBool("panel1_1.qishi");
         panel1_2.qishi = booletr.GetBool("panel1_2.qishi");
         panel1_3.qishi = booletr.GetBool("panel1_3.qishi");
+        panel1_1.kuang = booletr.GetBool("panel1_1.kuang");
+        panel1_2.kuang = booletr.GetBool("panel1_2.kuang");
+        panel1_3.kuang = booletr.GetBool("panel1_3.kuang");
         CIty.gz = PlayerPrefs.GetInt("CIty.gz");
         CIty.renkou = PlayerPrefs.GetInt("CIty.renkou");
         CIty.renkou_max = PlayerPrefs.GetInt("CIty.renkou_max");
@@ -1614,6 +1617,9 @@ public class MainSystem : MonoBehaviour
         panel1_1.qishi = booletr.GetBool("01panel1_1.qishi");
         panel1_2.qishi = booletr.GetBool("01panel1_2.qishi");
         panel1_3.qishi = booletr.GetBool("01panel1_3.qishi");
+        panel1_1.kuang = booletr.GetBool("01panel1_1.kuang");
+        panel1_2.kuang = booletr.GetBool("01panel1_2.kuang");
+        panel1_3.kuang = booletr.GetBool("01panel1_3.kuang");
         CIty.gz = PlayerPrefs.GetInt("01CIty.gz");
         CIty.renkou = PlayerPrefs.GetInt("01CIty.renkou");
         CIty.renkou_max = PlayerPrefs.GetInt("01CIty.renkou_max");
@@ -1829,6 +1835,9 @@ public class MainSystem : MonoBehaviour
         panel1_1.qishi = booletr.GetBool("10panel1_1.qishi");
         panel1_2.qishi = booletr.GetBool("10panel1_2.qishi");
         panel1_3.qishi = booletr.GetBool("10panel1_3.qishi");
+        panel1_1.kuang = booletr.GetBool("10panel1_1.kuang");
+        panel1_2.kuang = booletr.GetBool("10panel1_2.kuang");
+        panel1_3.kuang = booletr.GetBool("10panel1_3.kuang");
         CIty.gz = PlayerPrefs.GetInt("10CIty.gz");
         CIty.renkou = PlayerPrefs.GetInt("10CIty.renkou");
         CIty.renkou_max = PlayerPrefs.GetInt("10CIty.renkou_max");

@@ -782,10 +782,10 @@ public class fengong_3 : MonoBehaviour
     /// </summary>
     public void b_qishi_sub_1()
     {
-        if (fg11 >= x11)
+        if (fengong.fg11 >= x11)
         {
             xintu_3.curr_xint_1 += x11;
-            fg11 -= x11;
+            fengong.fg11 -= x11;
             player.wu += x11;
             player.fang += x11;
             Text11.text = "人数：" + MainSystem.qishit;
@@ -817,10 +817,10 @@ public class fengong_3 : MonoBehaviour
 
     public void b_qishi_sub_2()
     {
-        if (fg12 >= x12)
+        if (fengong.fg12 >= x12)
         {
-            xintu.curr_xint_1 += x12;
-            fg12 -= x12;
+            xintu_3.curr_xint_1 += x12;
+            fengong.fg12 -= x12;
             player.wu += x12;
             player.fang += x12;
             Text12.text = "人数：" + MainSystem.qishit;
@@ -847,10 +847,10 @@ public class fengong_3 : MonoBehaviour
     }
     public void b_qishi_sub_3()
     {
-        if (fg13 >= x13)
+        if (fengong.fg13 >= x13)
         {
-            xintu.curr_xint_1 += x13;
-            fg13 -= x13;
+            xintu_3.curr_xint_1 += x13;
+            fengong.fg13 -= x13;
             player.wu += x13;
             player.fang += x13;
             Text13.text = "人数：" + MainSystem.qishit;

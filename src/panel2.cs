@@ -33,9 +33,9 @@ public class panel2 : MonoBehaviour
     public static int wumax; 
     public static int fangmax;
 
-    public static GameObject c1;
-    public static GameObject c2;
-    public static GameObject c3;
+    public GameObject c1;
+    public GameObject c2;
+    public GameObject c3;
 
     public static GameObject Q1;
 

@@ -35,7 +35,8 @@ public class panel2_2 : MonoBehaviour
     public static int fang;
     public static int kuangmax; public static int tumax; public static int tiemax; public static int wumax; public static int fangmax;
     public GameObject qiguang1;
-    public static GameObject c1, c2, c3,Q1;
+    public GameObject c1, c2, c3;
+    public static GameObject Q1;
     public GameObject tip2go,b_qiguang;
     public Button b1, b2, b3;
     public Text t11, t111, t1111, t12, t13, t14, t21, t22,t23,t24,t25, t31,t32,t33,t34;
@@ -62,7 +63,7 @@ public class panel2_2 : MonoBehaviour
     }
     /// <summary>
     /// jiaohui, ziyuan and jiagong switch between the three tab groups by showing exactly one of
-    /// the static c1, c2 and c3 objects, which must be assigned before any of these runs.
+    /// c1, c2 and c3, which the scene assigns.
     /// </summary>
     public void jiaohui() {
         c1.gameObject.SetActive(true);

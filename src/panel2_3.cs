@@ -32,7 +32,8 @@ public class panel2_3 : MonoBehaviour
     public static int fang;
     public static int kuangmax; public static int tumax; public static int tiemax; public static int wumax; public static int fangmax;
     public GameObject qiguang1;
-    public static GameObject c1, c2, c3,Q1;
+    public GameObject c1, c2, c3;
+    public static GameObject Q1;
     public GameObject tip2go,b_qiguang;
     public Button b1, b2, b3;
     public Text t11, t111, t1111, t12, t13, t14, t21, t22,t23,t24,t25, t31,t32,t33,t34;
@@ -56,8 +57,8 @@ public class panel2_3 : MonoBehaviour
         slider.value = MainSystem.Q_1;
     }
     /// <summary>
-    /// Each tab method activates one of c1, c2 and c3 and hides the other two; the static objects
-    /// must be set before these buttons are pressed.
+    /// Each tab method activates one of c1, c2 and c3 and hides the other two; the scene assigns
+    /// the three objects.
     /// </summary>
     public void jiaohui() {
         c1.gameObject.SetActive(true);

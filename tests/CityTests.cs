@@ -88,6 +88,23 @@ public class CityTests : Game
         Assert.Equal(Color.white, panel.b_kuang.GetComponent<Image>().color);
     }
 
+    [Theory]
+    [InlineData("")]
+    [InlineData("_1")]
+    [InlineData("_2")]
+    [InlineData("_3")]
+    public void EachBuildingTabShowsItsGroupAlone(string city)
+    {
+        NewGame();
+        GameObject[] groups = { F("panel2" + city, "c1"), F("panel2" + city, "c2"), F("panel2" + city, "c3") };
+        var tabs = new[] { "jiaohui", "ziyuan", "jiagong" };
+        for (int i = 0; i < 3; i++)
+        {
+            Do($"panel2{city}.{tabs[i]}");
+            Assert.Equal(new[] { i == 0, i == 1, i == 2 }, System.Array.ConvertAll(groups, g => g.activeSelf));
+        }
+    }
+
     static readonly string[] buildings = { "zhujiaotang", "chuanjiaozhongxin", "fenjiaotang", "szq", "nongtian", "famuchang", "caishichang", "kuangchang", "cangku", "tu", "tie", "wu", "fang" };
     static readonly string[] resourceBuildings = { "nongtian", "famuchang", "caishichang", "cangku" };
 

@@ -64,6 +64,27 @@ public class KnightTests : Game
         Assert.Equal((0, 40), (fengong.fg12, xintu.xint_1));
     }
 
+    [Theory]
+    [InlineData("_1")]
+    [InlineData("_2")]
+    [InlineData("_3")]
+    public void SoldiersRaisedInACityAreGivenBackToIt(string city)
+    {
+        NewGame();
+        Set($"xintu{city}.xint_1", 50);
+        Set($"xintu{city}.curr_xint_1", 50);
+        player.wu = player.fang = 30;
+        Do($"fengong{city}.b11 on");
+        Do($"fengong{city}.b12 on");
+        Do($"fengong{city}.b_qishi_plus_1");
+        Do($"fengong{city}.b_qishi_plus_2");
+        Assert.Equal((10, 10, 10), (fengong.fg11, fengong.fg12, player.wu));
+        Do($"fengong{city}.b_qishi_sub_1");
+        Do($"fengong{city}.b_qishi_sub_2");
+        Assert.Equal((0, 0, 30, 30), (fengong.fg11, fengong.fg12, player.wu, player.fang));
+        Assert.Equal((50, 0), ((int)S($"xintu{city}.curr_xint_1"), xintu.curr_xint_1));
+    }
+
     [Fact]
     public void SoldiersNeedAWeaponAndArmourEach()
     {

@@ -46,6 +46,25 @@ public class SaveTests : Game
         Assert.Equal("新纪元：0年1月2周", Get<MainSystem>().Text_time.text);
     }
 
+    [Theory]
+    [InlineData("_1")]
+    [InlineData("_2")]
+    [InlineData("_3")]
+    public void ACitysMineSurvivesContinue(string city)
+    {
+        NewGame();
+        Do($"panel1{city}.kuangchang");
+        scene.Run("quit");
+
+        NewRun();
+        Do($"zhucaidan.jixu");
+        Assert.True(S($"panel1{city}.kuang"));
+        Assert.True(((GameObject)F("panel1" + city, "kuangqu")).activeSelf);
+        player.Jingbi = 100000;
+        Do($"panel1{city}.kuangchang");
+        Assert.Equal(100000, player.Jingbi);
+    }
+
     [Fact]
     public void MonthTenWeekTwoAutosavesToSlot01()
     {
@@ -54,6 +73,7 @@ public class SaveTests : Game
         Week();
         Assert.Equal(0, PlayerPrefs.GetInt("01time0"));
         player.Jingbi = 4321;
+        panel1_2.kuang = true;
         Week();
         Assert.Equal((10, 2), (MainSystem.time2, MainSystem.time3));
         Do("panel1.guizu");
@@ -63,6 +83,7 @@ public class SaveTests : Game
         Do("zhucaidan.jixu_01");
         Assert.Equal((4321, 37), (player.Jingbi, MainSystem.time0));
         Assert.False(panel1.cityclick);
+        Assert.True(panel1_2.kuang);
         Assert.Equal(1500, CIty.cfj);
     }
 
@@ -72,11 +93,14 @@ public class SaveTests : Game
         NewGame();
         player.Jingbi = 777;
         playerqishit.level[2] = 5;
+        panel1_3.kuang = true;
         Do("MainSystem.save_F_10");
         player.Jingbi = 1;
         playerqishit.level[2] = 1;
+        panel1_3.kuang = false;
         Do("MainSystem.load_F_10");
         Assert.Equal((777, 5), (player.Jingbi, playerqishit.level[2]));
+        Assert.True(panel1_3.kuang);
     }
 
     static void Away(double seconds)
