@@ -123,7 +123,7 @@ public class Scene
     static Type FindType(string name) =>
         Scripts.GetTypes().FirstOrDefault(t => t.Name == name) ?? throw new ArgumentException("no class " + name);
 
-    object Component(Type type) => components.FirstOrDefault(c => c.GetType() == type);
+    public MonoBehaviour Component(Type type) => components.FirstOrDefault(c => c.GetType() == type);
 
     string Call(string target, string[] args)
     {

@@ -82,10 +82,11 @@ public class CityTests : Game
         NewGame();
         var panel = Get<panel1>();
         Do("panel1.b_qishi");
+        Do("panel1.kuangchang");
         Assert.True(panel.qishigo.activeSelf && panel.zhengquango.activeSelf);
         Assert.False(panel.yuanzhenggo.activeSelf);
         Assert.Equal(Color.green, panel.b_qishi1.GetComponent<Image>().color);
-        Assert.Equal(Color.white, panel.b_kuang.GetComponent<Image>().color);
+        Assert.Equal(Color.green, panel.b_kuang.GetComponent<Image>().color);
     }
 
     [Theory]

@@ -90,6 +90,6 @@ public abstract class Game : IDisposable
     protected dynamic F(string cls, string field)
     {
         var type = typeof(MainSystem).Assembly.GetType(cls);
-        return type.GetField(field).GetValue(scene.GetType().GetMethod("Get").MakeGenericMethod(type).Invoke(scene, null));
+        return type.GetField(field).GetValue(scene.Component(type));
     }
 }

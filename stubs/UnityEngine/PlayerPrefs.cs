@@ -9,7 +9,7 @@ namespace UnityEngine
     // use, and Save writes them back there, one "key<TAB>value" line each.
     public static class PlayerPrefs
     {
-        const string File = "PlayerPrefs.txt";
+        const string FileName = "PlayerPrefs.txt";
         static Dictionary<string, string> values;
 
         static Dictionary<string, string> Values
@@ -19,8 +19,8 @@ namespace UnityEngine
                 if (values == null)
                 {
                     values = new Dictionary<string, string>();
-                    if (System.IO.File.Exists(File))
-                        foreach (var line in System.IO.File.ReadAllLines(File))
+                    if (File.Exists(FileName))
+                        foreach (var line in File.ReadAllLines(FileName))
                         {
                             var tab = line.IndexOf('\t');
                             if (tab > 0) values[line.Substring(0, tab)] = line.Substring(tab + 1);
@@ -44,7 +44,7 @@ namespace UnityEngine
         {
             var lines = new List<string>();
             foreach (var pair in Values) lines.Add(pair.Key + "\t" + pair.Value);
-            System.IO.File.WriteAllLines(File, lines);
+            File.WriteAllLines(FileName, lines);
         }
     }
 }
