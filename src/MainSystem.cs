@@ -659,6 +659,9 @@ public class MainSystem : MonoBehaviour
         booletr.SetBool("playerqishit.d0", playerqishit.d0);
         booletr.SetBool("playerqishit.d1", playerqishit.d1);
         booletr.SetBool("playerqishit.d2", playerqishit.d2);
+        PlayerPrefs.SetInt("playerqishit.l0", playerqishit.l0);
+        PlayerPrefs.SetInt("playerqishit.l1", playerqishit.l1);
+        PlayerPrefs.SetInt("playerqishit.l2", playerqishit.l2);
         PlayerPrefs.SetInt("Q_1", Q_1);
         PlayerPrefs.SetInt("kuangye", kuangye);
         booletr.SetBool("shengli_flag", shengli_flag);
@@ -939,6 +942,9 @@ public class MainSystem : MonoBehaviour
         booletr.SetBool("01playerqishit.d0", playerqishit.d0);
         booletr.SetBool("01playerqishit.d1", playerqishit.d1);
         booletr.SetBool("01playerqishit.d2", playerqishit.d2);
+        PlayerPrefs.SetInt("01playerqishit.l0", playerqishit.l0);
+        PlayerPrefs.SetInt("01playerqishit.l1", playerqishit.l1);
+        PlayerPrefs.SetInt("01playerqishit.l2", playerqishit.l2);
         PlayerPrefs.SetInt("01Q_1", Q_1);
     }
 
@@ -1216,6 +1222,9 @@ public class MainSystem : MonoBehaviour
         booletr.SetBool("10playerqishit.d0", playerqishit.d0);
         booletr.SetBool("10playerqishit.d1", playerqishit.d1);
         booletr.SetBool("10playerqishit.d2", playerqishit.d2);
+        PlayerPrefs.SetInt("10playerqishit.l0", playerqishit.l0);
+        PlayerPrefs.SetInt("10playerqishit.l1", playerqishit.l1);
+        PlayerPrefs.SetInt("10playerqishit.l2", playerqishit.l2);
         PlayerPrefs.SetInt("10Q_1", Q_1);
         PlayerPrefs.SetInt("10kuangye", kuangye);
         booletr.SetBool("10shengli_flag", shengli_flag);
@@ -1419,6 +1428,9 @@ public class MainSystem : MonoBehaviour
         playerqishit.d0 = booletr.GetBool("playerqishit.d0");
         playerqishit.d1 = booletr.GetBool("playerqishit.d1");
         playerqishit.d2 = booletr.GetBool("playerqishit.d2");
+        playerqishit.l0 = PlayerPrefs.GetInt("playerqishit.l0");
+        playerqishit.l1 = PlayerPrefs.GetInt("playerqishit.l1");
+        playerqishit.l2 = PlayerPrefs.GetInt("playerqishit.l2");
 
         playerqishit.attack[0]= PlayerPrefs.GetInt("playerqishit.attack[0]");
         playerqishit.defence[0]= PlayerPrefs.GetInt("playerqishit.defence[0]");
@@ -1636,6 +1648,9 @@ public class MainSystem : MonoBehaviour
         playerqishit.d0 = booletr.GetBool("01playerqishit.d0");
         playerqishit.d1 = booletr.GetBool("01playerqishit.d1");
         playerqishit.d2 = booletr.GetBool("01playerqishit.d2");
+        playerqishit.l0 = PlayerPrefs.GetInt("01playerqishit.l0");
+        playerqishit.l1 = PlayerPrefs.GetInt("01playerqishit.l1");
+        playerqishit.l2 = PlayerPrefs.GetInt("01playerqishit.l2");
 
         playerqishit.attack[0] = PlayerPrefs.GetInt("01playerqishit.attack[0]");
         playerqishit.defence[0] = PlayerPrefs.GetInt("01playerqishit.defence[0]");
@@ -1854,6 +1869,9 @@ public class MainSystem : MonoBehaviour
         playerqishit.d0 = booletr.GetBool("10playerqishit.d0");
         playerqishit.d1 = booletr.GetBool("10playerqishit.d1");
         playerqishit.d2 = booletr.GetBool("10playerqishit.d2");
+        playerqishit.l0 = PlayerPrefs.GetInt("10playerqishit.l0");
+        playerqishit.l1 = PlayerPrefs.GetInt("10playerqishit.l1");
+        playerqishit.l2 = PlayerPrefs.GetInt("10playerqishit.l2");
 
         playerqishit.attack[0] = PlayerPrefs.GetInt("10playerqishit.attack[0]");
         playerqishit.defence[0] = PlayerPrefs.GetInt("10playerqishit.defence[0]");

@@ -3,7 +3,8 @@
  * CIty_1, CIty_2 or CIty_3 (panel1*.b_政权), 1–3 a trial (yuanzheng.试炼1–3); any other value
  * fights nobody. The three knights and their soldiers fight as player.qishi. Blows alternate, the
  * player's first, each taking max(1, attack − the other's defence) off the other's hp. A won city
- * is taken: its flag is set and its garrison is gone. A won trial gives every knight 100 × ren xp.
+ * is taken: its flag is set, and its garrison, set by MainSystem.RE alone, stays as it is. A won
+ * trial gives every knight 100 × ren xp.
  * zhucaidan sets f when a saved game is continued, and the next frame clears the old result.
  */
 using UnityEngine;
@@ -47,10 +48,10 @@ public class battle : MonoBehaviour
         jieguo.text = "胜利";
         switch (yuanzheng.ren)
         {
-            case 11: CIty.flag = true; CIty.cfj = 0; break;
-            case 12: CIty_1.flag = true; CIty_1.cfj = 0; break;
-            case 13: CIty_2.flag = true; CIty_2.cfj = 0; break;
-            case 14: CIty_3.flag = true; CIty_3.cfj = 0; break;
+            case 11: CIty.flag = true; break;
+            case 12: CIty_1.flag = true; break;
+            case 13: CIty_2.flag = true; break;
+            case 14: CIty_3.flag = true; break;
             default:
                 for (int i = 0; i < 3; i++)
                 {

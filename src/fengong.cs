@@ -427,6 +427,7 @@ public class fengong : MonoBehaviour
         if (fg11 >= x11)
         {
             xintu.curr_xint_1 = xintu.curr_xint_1 + x11;
+            xintu.xint_1 = xintu.xint_1 + x11;
             fg11 = fg11 - x11;
             player.wu = player.wu + x11;
             player.fang = player.fang + x11;
@@ -450,6 +451,7 @@ public class fengong : MonoBehaviour
         if (fg12 >= x12)
         {
             xintu.curr_xint_1 = xintu.curr_xint_1 + x12;
+            xintu.xint_1 = xintu.xint_1 + x12;
             fg12 = fg12 - x12;
             player.wu = player.wu + x12;
             player.fang = player.fang + x12;
@@ -473,6 +475,7 @@ public class fengong : MonoBehaviour
         if (fg13 >= x13)
         {
             xintu.curr_xint_1 = xintu.curr_xint_1 + x13;
+            xintu.xint_1 = xintu.xint_1 + x13;
             fg13 = fg13 - x13;
             player.wu = player.wu + x13;
             player.fang = player.fang + x13;

@@ -234,6 +234,11 @@ public class fengong_2 : MonoBehaviour
         beishu3();
         beishu4();
         beishu5();
+        beishu6();
+        beishu7();
+        beishu8();
+        beishu9();
+        beishu10();
         Disnum();
         beishu11();
         beishu12();
@@ -451,6 +456,7 @@ public class fengong_2 : MonoBehaviour
         if (fengong.fg11 >= x11)
         {
             xintu_2.curr_xint_1 += x11;
+            xintu_2.xint_1 += x11;
             fengong.fg11 -= x11;
             player.wu += x11;
             player.fang += x11;
@@ -474,6 +480,7 @@ public class fengong_2 : MonoBehaviour
         if (fengong.fg12 >= x12)
         {
             xintu_2.curr_xint_1 += x12;
+            xintu_2.xint_1 += x12;
             fengong.fg12 -= x12;
             player.wu += x12;
             player.fang += x12;
@@ -497,6 +504,7 @@ public class fengong_2 : MonoBehaviour
         if (fengong.fg13 >= x13)
         {
             xintu_2.curr_xint_1 += x13;
+            xintu_2.xint_1 += x13;
             fengong.fg13 -= x13;
             player.wu += x13;
             player.fang += x13;
@@ -510,6 +518,11 @@ public class fengong_2 : MonoBehaviour
         Text3.text = "人数：" + fg3 + "/" + panel2_2.fmcmax;
         Text4.text = "人数：" + fg4 + "/" + panel2_2.cscmax;  
         Text5.text = "人数：" + fg5 + "/" + panel2_2.szqmax;
+        Text6.text = "人数：" + fg6 + "/" + panel2_2.kuangmax;
+        Text7.text = "人数：" + fg7 + "/" + panel2_2.tumax;
+        Text8.text = "人数：" + fg8 + "/" + panel2_2.tiemax;
+        Text9.text = "人数：" + fg9 + "/" + panel2_2.wumax;
+        Text10.text = "人数：" + fg10 + "/" + panel2_2.fangmax;
         Text11.text = "人数：" + fengong.fg11;
         Text12.text = "人数：" + fengong.fg12;
         Text13.text = "人数：" + fengong.fg13;  

@@ -446,6 +446,11 @@ public class fengong_3 : MonoBehaviour
         beishu3();		
         beishu4();		
         beishu5();
+        beishu6();
+        beishu7();
+        beishu8();
+        beishu9();
+        beishu10();
         Disnum();
         beishu11();		
         beishu12();		
@@ -617,8 +622,7 @@ public class fengong_3 : MonoBehaviour
 
 
     /// <summary>
-    /// Branch-pool row capped by panel2_3.kuangmax. Its label Text6 is written only by this pair of
-    /// handlers and is not redrawn by Ini.
+    /// Branch-pool row capped by panel2_3.kuangmax.
     /// </summary>
     public void b_kuang_plus()
     {
@@ -650,8 +654,7 @@ public class fengong_3 : MonoBehaviour
 
 
     /// <summary>
-    /// Rows 7 to 10 use the main-temple pool. Their labels are written only by their own handlers,
-    /// never by Ini.
+    /// Rows 7 to 10 use the main-temple pool.
     /// </summary>
     public void b_tu_plus()
     {
@@ -777,14 +780,15 @@ public class fengong_3 : MonoBehaviour
         }
     }
     /// <summary>
-    /// When at least a whole step is assigned, gives back one curr_xint_1, one wu and one fang for
-    /// each unit removed.
+    /// When at least a whole step is assigned, gives back one curr_xint_1, one xint_1, one wu and
+    /// one fang for each unit removed.
     /// </summary>
     public void b_qishi_sub_1()
     {
         if (fengong.fg11 >= x11)
         {
             xintu_3.curr_xint_1 += x11;
+            xintu_3.xint_1 += x11;
             fengong.fg11 -= x11;
             player.wu += x11;
             player.fang += x11;
@@ -820,6 +824,7 @@ public class fengong_3 : MonoBehaviour
         if (fengong.fg12 >= x12)
         {
             xintu_3.curr_xint_1 += x12;
+            xintu_3.xint_1 += x12;
             fengong.fg12 -= x12;
             player.wu += x12;
             player.fang += x12;
@@ -850,6 +855,7 @@ public class fengong_3 : MonoBehaviour
         if (fengong.fg13 >= x13)
         {
             xintu_3.curr_xint_1 += x13;
+            xintu_3.xint_1 += x13;
             fengong.fg13 -= x13;
             player.wu += x13;
             player.fang += x13;
@@ -858,7 +864,7 @@ public class fengong_3 : MonoBehaviour
     }
 
     /// <summary>
-    /// Rewrites the count labels of rows 1 to 5 and 11 to 13 from the static counts. Update calls
+    /// Rewrites the count labels of rows 1 to 13 from the static counts. Update calls
     /// it every frame, so any text a handler writes to these labels is replaced on the next frame.
     /// </summary>
     public void Ini()
@@ -868,6 +874,11 @@ public class fengong_3 : MonoBehaviour
         Text3.text = "人数：" + fg3 + "/" + panel2_3.fmcmax;
         Text4.text = "人数：" + fg4 + "/" + panel2_3.cscmax;
         Text5.text = "人数：" + fg5 + "/" + panel2_3.szqmax;
+        Text6.text = "人数：" + fg6 + "/" + panel2_3.kuangmax;
+        Text7.text = "人数：" + fg7 + "/" + panel2_3.tumax;
+        Text8.text = "人数：" + fg8 + "/" + panel2_3.tiemax;
+        Text9.text = "人数：" + fg9 + "/" + panel2_3.wumax;
+        Text10.text = "人数：" + fg10 + "/" + panel2_3.fangmax;
         Text11.text = "人数：" + fengong.fg11;
         Text12.text = "人数：" + fengong.fg12;
         Text13.text = "人数：" + fengong.fg13;

@@ -1,8 +1,7 @@
 /*
  * Same purchase and unlock handlers as panel1, but reading xintu_1 and panel2_1 and keyed to
- * CIty_1.flag. Update shows ziyuango only while CIty_1.flag is set, and it syncs only citygo and
- * jiatu. Here the mine panel is shown only by kuangchang itself, and the unlock flags live in this
- * class's own statics.
+ * CIty_1.flag. Update shows ziyuango only while CIty_1.flag is set, and syncs kuangqu, citygo,
+ * jiatu, qishigo and zhengquango from the unlock flags, which live in this class's own statics.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -41,8 +40,11 @@ public class panel1_1 : MonoBehaviour {
         // ziyuango follows CIty_1.flag every frame.
         ziyuango.gameObject.SetActive(CIty_1.flag);
         guizu_b();
+        kuangqu.gameObject.SetActive(kuang);
         citygo.gameObject.SetActive(cityclick);
         jiatu.gameObject.SetActive(!cityclick);
+        qishigo.gameObject.SetActive(qishi);
+        zhengquango.gameObject.SetActive(qishi);
         
         
     }
@@ -81,7 +83,7 @@ public class panel1_1 : MonoBehaviour {
 
 
     /// <summary>
-    /// Colors only b_guizu and b_zhegnquan; this panel never recolors b_kuang or b_qishi1.
+    /// Only paints buttons green and never resets them.
     /// </summary>
     public void guizu_b()
     {
@@ -90,6 +92,14 @@ public class panel1_1 : MonoBehaviour {
         {
             b_guizu.GetComponent<Image>().color = Color.green;
             jiatu.gameObject.SetActive(false);
+        }
+        if (kuang)
+        {
+            b_kuang.GetComponent<Image>().color = Color.green;
+        }
+        if (qishi)
+        {
+            b_qishi1.GetComponent<Image>().color = Color.green;
         }
         if (CIty_1.flag)
         {
@@ -140,9 +150,6 @@ public class panel1_1 : MonoBehaviour {
 
         }
     }
-    /// <summary>
-    /// Shows kuangqu directly, since this panel's Update never touches it.
-    /// </summary>
     public void kuangchang()
     {
         if (player.Jingbi >= 50000 && kuang == false)
@@ -156,9 +163,6 @@ public class panel1_1 : MonoBehaviour {
 
     }
 
-    /// <summary>
-    /// Sets qishi, but nothing in this class reads it to change the display.
-    /// </summary>
     public void b_qishi()
     {
         if (player.Jingbi >= 100000 && qishi == false)

@@ -1,7 +1,7 @@
 /*
- * Copy of the panel1 handlers for xintu_2, panel2_2 and CIty_2.flag. Unlike panel1_1, its Update
- * also re-syncs kuangqu from this class's static kuang flag each frame, along with ziyuango,
- * citygo and jiatu.
+ * Copy of the panel1 handlers for xintu_2, panel2_2 and CIty_2.flag. Its Update re-syncs kuangqu,
+ * qishigo and zhengquango from this class's static flags each frame, along with ziyuango, citygo
+ * and jiatu.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -42,6 +42,8 @@ public class panel1_2 : MonoBehaviour {
         kuangqu.gameObject.SetActive(kuang);
         citygo.gameObject.SetActive(cityclick);
         jiatu.gameObject.SetActive(!cityclick);
+        qishigo.gameObject.SetActive(qishi);
+        zhengquango.gameObject.SetActive(qishi);
         
         
     }
@@ -88,6 +90,14 @@ public class panel1_2 : MonoBehaviour {
         {
             b_guizu.GetComponent<Image>().color = Color.green;
             jiatu.gameObject.SetActive(false);
+        }
+        if (kuang)
+        {
+            b_kuang.GetComponent<Image>().color = Color.green;
+        }
+        if (qishi)
+        {
+            b_qishi1.GetComponent<Image>().color = Color.green;
         }
         if (CIty_2.flag)
         {

@@ -27,6 +27,8 @@ public class panel1_3 : MonoBehaviour
         kuangqu.gameObject.SetActive(kuang);
         citygo.gameObject.SetActive(cityclick);
         jiatu.gameObject.SetActive(!cityclick);
+        qishigo.gameObject.SetActive(qishi);
+        zhengquango.gameObject.SetActive(qishi);
     }
     public void Dajiexuanchuang()
     {
@@ -54,6 +56,14 @@ public class panel1_3 : MonoBehaviour
         {
             b_guizu.GetComponent<Image>().color = Color.green;
             jiatu.gameObject.SetActive(false);
+        }
+        if (kuang)
+        {
+            b_kuang.GetComponent<Image>().color = Color.green;
+        }
+        if (qishi)
+        {
+            b_qishi1.GetComponent<Image>().color = Color.green;
         }
         if (CIty_3.flag)
         {

@@ -90,7 +90,7 @@ public class panel2 : MonoBehaviour
     void Start()
     {
         slider.minValue = 0;
-        slider.maxValue = 48;
+        slider.maxValue = flag ? 48000 : 48;
     }
 
     public void sliderHUD()
@@ -221,7 +221,7 @@ public class panel2 : MonoBehaviour
         if (player.Jingbi >= (2000 * (nongtian + 1)))
         {
             nongtian++;
-            player.Jingbi -= 2000 * (nongtian)+1;
+            player.Jingbi -= 2000 * (nongtian);
             t21.text = "大农田" + nongtian + "座";
         }
     }

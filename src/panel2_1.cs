@@ -211,7 +211,7 @@ public class panel2_1 : MonoBehaviour
         if (player.Jingbi >= (2000 * (nongtian + 1))&&CIty_1.flag)
         {
             nongtian++;
-            player.Jingbi -= 2000 * (nongtian) + 1;
+            player.Jingbi -= 2000 * (nongtian);
             t21.text = "大农田" + nongtian + "座";
         }
     }

@@ -56,7 +56,7 @@ public class BattleTests : Game
         Do("battle.fight");
         Assert.Equal("胜利", Result);
         Assert.True(S($"CIty{city}.flag"));
-        Assert.Equal(0, S($"CIty{city}.cfj"));
+        Assert.Equal(MainSystem.qishit, S($"CIty{city}.cfj"));
         Assert.Equal(Color.green, ((GameObject)F("panel1" + city, "b_zhegnquan")).GetComponent<Image>().color);
         yuanzheng.ren = 0;
         Do($"panel1{city}.b_政权");

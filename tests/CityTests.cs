@@ -64,29 +64,18 @@ public class CityTests : Game
     {
         NewGame();
         GameObject kuangqu = F("panel1" + city, "kuangqu"), citygo = F("panel1" + city, "citygo"), jiatu = F("panel1" + city, "jiatu");
-        GameObject button = F("panel1" + city, "b_guizu");
-        kuangqu.SetActive(false);
+        GameObject qishigo = F("panel1" + city, "qishigo"), zhengquango = F("panel1" + city, "zhengquango");
+        Assert.False(kuangqu.activeSelf || qishigo.activeSelf || zhengquango.activeSelf);
         player.Jingbi = 1000000;
         foreach (var unlock in new[] { "guizu", "kuangchang", "b_qishi", "guizu", "kuangchang", "b_qishi" })
             Do($"panel1{city}.{unlock}");
         Assert.Equal(1000000 - 100000 - 50000 - 100000, player.Jingbi);
         Assert.True(S($"panel1{city}.cityclick") && S($"panel1{city}.kuang") && S($"panel1{city}.qishi"));
-        Assert.True(citygo.activeSelf && kuangqu.activeSelf);
+        Assert.True(citygo.activeSelf && kuangqu.activeSelf && qishigo.activeSelf && zhengquango.activeSelf);
         Assert.False(jiatu.activeSelf);
-        Assert.Equal(Color.green, button.GetComponent<Image>().color);
-    }
-
-    [Fact]
-    public void TheFirstCitysUnlocksShowTheKnightsAndTheConquest()
-    {
-        NewGame();
-        var panel = Get<panel1>();
-        Do("panel1.b_qishi");
-        Do("panel1.kuangchang");
-        Assert.True(panel.qishigo.activeSelf && panel.zhengquango.activeSelf);
-        Assert.False(panel.yuanzhenggo.activeSelf);
-        Assert.Equal(Color.green, panel.b_qishi1.GetComponent<Image>().color);
-        Assert.Equal(Color.green, panel.b_kuang.GetComponent<Image>().color);
+        if (city == "") Assert.False(Get<panel1>().yuanzhenggo.activeSelf);
+        foreach (var green in new[] { "b_guizu", "b_kuang", "b_qishi1" })
+            Assert.Equal(Color.green, ((GameObject)F("panel1" + city, green)).GetComponent<Image>().color);
     }
 
     [Theory]
@@ -137,9 +126,19 @@ public class CityTests : Game
     }
 
     [Fact]
-    public void ABuildingIsRefusedWhenAnyCostFallsShort()
+    public void ABuildingTakesItsPriceAndIsRefusedWhenAnyCostFallsShort()
     {
         NewGame();
+        CIty_1.flag = true;
+        foreach (var city in new[] { "", "_1" })
+        {
+            Set($"panel2{city}.nongtian", 1);
+            player.Jingbi = 3999;
+            Do($"panel2{city}.B_nt");
+            player.Jingbi += 1;
+            Do($"panel2{city}.B_nt");
+            Assert.Equal((2, 0), ((int)S($"panel2{city}.nongtian"), player.Jingbi));
+        }
         player.Jingbi = 20000;
         player.Wood = 10000;
         player.Stone = 9999;
@@ -176,6 +175,27 @@ public class CityTests : Game
         Do($"{panel}.a2 on");
         Do($"{panel}.b_nt_sub");
         Assert.Equal((9, 81), (Count(), (int)S($"xintu{city}.curr_xint_fen")));
+    }
+
+    [Theory]
+    [InlineData("_1")]
+    [InlineData("_2")]
+    [InlineData("_3")]
+    public void ACitysMineRowTakesLabourAndShowsItOnContinue(string city)
+    {
+        NewGame();
+        Set($"CIty{city}.flag", true);
+        Do($"panel2{city}.B_kc");
+        Set($"xintu{city}.curr_xint_fen", 90);
+        Do($"fengong{city}.a6 on");
+        Do($"fengong{city}.b_kuang_plus");
+        Assert.Equal(1, S($"fengong{city}.fg6"));
+        scene.Run("quit");
+
+        NewRun();
+        Do("zhucaidan.jixu");
+        Frames(1);
+        Assert.Equal("人数：1/100", ((Text)F("fengong" + city, "Text6")).text);
     }
 
     [Fact]

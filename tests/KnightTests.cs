@@ -29,6 +29,12 @@ public class KnightTests : Game
         Assert.Equal((7, 5, 11), (playerqishit.attack[2], playerqishit.defence[2], playerqishit.hp[2]));
         Frames(5);
         Assert.Equal(7, playerqishit.attack[0]);
+        scene.Run("quit");
+
+        NewRun();
+        Do("zhucaidan.jixu");
+        Frames(5);
+        Assert.Equal((7, 5, 11), (playerqishit.attack[2], playerqishit.defence[2], playerqishit.hp[2]));
     }
 
     [Fact]
@@ -59,9 +65,9 @@ public class KnightTests : Game
         Week();
         Assert.Equal(10, MainSystem.qishit);
         Do("fengong.b_qishi_sub_1");
-        Assert.Equal((0, 29, 29, 49), (fengong.fg11, player.wu, player.fang, xintu.curr_xint_1));
+        Assert.Equal((0, 29, 29, 49, 49), (fengong.fg11, player.wu, player.fang, xintu.curr_xint_1, xintu.xint_1));
         Do("fengong.b_qishi_jiesan");
-        Assert.Equal((0, 40), (fengong.fg12, xintu.xint_1));
+        Assert.Equal((0, 50), (fengong.fg12, xintu.xint_1));
     }
 
     [Theory]
@@ -82,7 +88,7 @@ public class KnightTests : Game
         Do($"fengong{city}.b_qishi_sub_1");
         Do($"fengong{city}.b_qishi_sub_2");
         Assert.Equal((0, 0, 30, 30), (fengong.fg11, fengong.fg12, player.wu, player.fang));
-        Assert.Equal((50, 0), ((int)S($"xintu{city}.curr_xint_1"), xintu.curr_xint_1));
+        Assert.Equal((50, 50, 0), ((int)S($"xintu{city}.curr_xint_1"), (int)S($"xintu{city}.xint_1"), xintu.curr_xint_1));
     }
 
     [Fact]
@@ -121,6 +127,20 @@ public class KnightTests : Game
         Assert.True(knights.tip1.activeSelf);
         Do("playerqishit.b_return");
         Assert.False(knights.tip0.activeSelf || knights.tip1.activeSelf || knights.tip2.activeSelf);
+    }
+
+    [Fact]
+    public void ALevelUpMayBeUndoneAfterContinue()
+    {
+        NewGame();
+        playerqishit.xp[0] = 100;
+        Do("playerqishit.b_level0");
+        scene.Run("quit");
+
+        NewRun();
+        Do("zhucaidan.jixu");
+        Do("playerqishit.b_level0_d");
+        Assert.Equal((1, 17), (playerqishit.level[0], Stats(0)));
     }
 
     static int Stats(int i) => playerqishit.attack[i] + playerqishit.defence[i] + playerqishit.Speed[i] + playerqishit.hp[i];

@@ -53,6 +53,7 @@ public class SaveTests : Game
     public void ACitysMineSurvivesContinue(string city)
     {
         NewGame();
+        Assert.False(((GameObject)F("panel1" + city, "kuangqu")).activeSelf);
         Do($"panel1{city}.kuangchang");
         scene.Run("quit");
 
@@ -101,6 +102,24 @@ public class SaveTests : Game
         Do("MainSystem.load_F_10");
         Assert.Equal((777, 5), (player.Jingbi, playerqishit.level[2]));
         Assert.True(panel1_3.kuang);
+    }
+
+    [Fact]
+    public void LoadingSlot10TakesBackACityWonSince()
+    {
+        NewGame();
+        Do("MainSystem.save_F_10");
+        MainSystem.qishit = 1500;
+        Do("panel1.b_政权");
+        Do("battle.fight");
+        Assert.True(CIty.flag);
+        Do("MainSystem.load_F_10");
+        Assert.False(CIty.flag);
+        Assert.Equal(1500, CIty.cfj);
+        MainSystem.qishit = 0;
+        Do("panel1.b_政权");
+        Do("battle.fight");
+        Assert.Equal("失败", Get<battle>().jieguo.text);
     }
 
     static void Away(double seconds)
