@@ -102,6 +102,12 @@ public class Cityall : MonoBehaviour
         beishu3();
         beishu4();
         beishu5();
+        beishu6();
+        beishu7();
+        beishu8();
+        beishu9();
+        beishu10();
+        beishu11();
         Disnum();
         Ini();
     }
@@ -478,7 +484,7 @@ public class Cityall : MonoBehaviour
     //------------------------qishi----------------------------
     public void b_qishi_plus()
     {
-        if (xintu.xint_1 >= x11)
+        if (xintu.curr_xint_1 >= x11 && player.wu >= x11 && player.fang >= x11)
         {
             xintu.curr_xint_1 -= x11;
             fg11 += x11;

@@ -431,7 +431,7 @@ public class fengong : MonoBehaviour
             fg11 = fg11 - x11;
             player.wu = player.wu + x11;
             player.fang = player.fang + x11;
-            Text11.text = "人数：" + MainSystem.qishit;
+            Text11.text = "人数：" + fg11;
         }
     }
     public void b_qishi_plus_2()
@@ -455,7 +455,7 @@ public class fengong : MonoBehaviour
             fg12 = fg12 - x12;
             player.wu = player.wu + x12;
             player.fang = player.fang + x12;
-            Text12.text = "人数：" + MainSystem.qishit;
+            Text12.text = "人数：" + fg12;
         }
     }
     public void b_qishi_plus_3()
@@ -479,7 +479,7 @@ public class fengong : MonoBehaviour
             fg13 = fg13 - x13;
             player.wu = player.wu + x13;
             player.fang = player.fang + x13;
-            Text13.text = "人数：" + MainSystem.qishit;
+            Text13.text = "人数：" + fg13;
         }
     }
     public void b_qishi_jiesan()

@@ -568,7 +568,7 @@ public class fengong_1 : MonoBehaviour
             player.wu += x11;
             player.fang += x11;
 
-            Text11.text = "人数：" + MainSystem.qishit;
+            Text11.text = "人数：" + fengong.fg11;
         }
     }
     public void b_qishi_plus_2()
@@ -594,7 +594,7 @@ public class fengong_1 : MonoBehaviour
             player.wu += x12;
             player.fang += x12;
 
-            Text12.text = "人数：" + MainSystem.qishit;
+            Text12.text = "人数：" + fengong.fg12;
         }
     }
     public void b_qishi_plus_3()
@@ -620,7 +620,7 @@ public class fengong_1 : MonoBehaviour
             player.wu += x13;
             player.fang += x13;
 
-            Text13.text = "人数：" + MainSystem.qishit;
+            Text13.text = "人数：" + fengong.fg13;
         }
     }
 

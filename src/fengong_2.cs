@@ -460,7 +460,7 @@ public class fengong_2 : MonoBehaviour
             fengong.fg11 -= x11;
             player.wu += x11;
             player.fang += x11;
-            Text11.text = "人数：" + MainSystem.qishit;
+            Text11.text = "人数：" + fengong.fg11;
         }
     }
    public void b_qishi_plus_2()
@@ -484,7 +484,7 @@ public class fengong_2 : MonoBehaviour
             fengong.fg12 -= x12;
             player.wu += x12;
             player.fang += x12;
-            Text12.text = "人数：" + MainSystem.qishit;
+            Text12.text = "人数：" + fengong.fg12;
         }
     }
     public void b_qishi_plus_3()
@@ -508,7 +508,7 @@ public class fengong_2 : MonoBehaviour
             fengong.fg13 -= x13;
             player.wu += x13;
             player.fang += x13;
-            Text13.text = "人数：" + MainSystem.qishit;
+            Text13.text = "人数：" + fengong.fg13;
         }
     }
     public void Ini()

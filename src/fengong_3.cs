@@ -3,7 +3,7 @@
  * back out. Each job row has three toggles that pick its step size x1..x13, and a plus and a minus
  * handler that move one step between a pool on xintu_3 and a static count fg1..fg13. For most rows
  * the count is capped by a maximum read from panel2_3. Update re-reads step sizes and redraws the
- * pool labels and the counts of rows 1 to 5 and 11 to 13 every frame, so the handlers only change
+ * pool labels and the counts of rows 1 to 13 every frame, so the handlers only change
  * numbers. The counts are static, so other scripts read the same values.
  */
 using UnityEngine;
@@ -792,7 +792,7 @@ public class fengong_3 : MonoBehaviour
             fengong.fg11 -= x11;
             player.wu += x11;
             player.fang += x11;
-            Text11.text = "人数：" + MainSystem.qishit;
+            Text11.text = "人数：" + fengong.fg11;
         }
     }
 
@@ -828,7 +828,7 @@ public class fengong_3 : MonoBehaviour
             fengong.fg12 -= x12;
             player.wu += x12;
             player.fang += x12;
-            Text12.text = "人数：" + MainSystem.qishit;
+            Text12.text = "人数：" + fengong.fg12;
         }
     }
 
@@ -859,7 +859,7 @@ public class fengong_3 : MonoBehaviour
             fengong.fg13 -= x13;
             player.wu += x13;
             player.fang += x13;
-            Text13.text = "人数：" + MainSystem.qishit;
+            Text13.text = "人数：" + fengong.fg13;
         }
     }
 

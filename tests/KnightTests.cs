@@ -101,6 +101,14 @@ public class KnightTests : Game
         Do("fengong.b11 on");
         Do("fengong.b_qishi_plus_1");
         Assert.Equal((0, 50), (fengong.fg11, xintu.xint_1));
+        xintu.curr_xint_1 = 10;
+        Do("Cityall.b11 on");
+        Do("Cityall.b_qishi_plus");
+        Assert.Equal(0, F("Cityall", "fg11"));
+        player.fang = 50;
+        Do("Cityall.b_qishi_plus");
+        Do("Cityall.b_qishi_plus");
+        Assert.Equal((10, 0, 40), ((int)F("Cityall", "fg11"), xintu.curr_xint_1, player.fang));
     }
 
     [Fact]
