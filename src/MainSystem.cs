@@ -45,7 +45,7 @@ public class MainSystem : MonoBehaviour
         }
         else
         {
-            Text_Jingbi.text = "金币：" + player.Jingbi + "(-" + (xintu.xint_Jingbi - player.h_Jingbi) + ")" + "/" + (5000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
+            Text_Jingbi.text = "金币：" + player.Jingbi + "(-" + (player.h_Jingbi - xintu.xint_Jingbi) + ")" + "/" + (5000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
         }
         if (player.Food<0)
         {
@@ -57,7 +57,7 @@ public class MainSystem : MonoBehaviour
         }
         else
         {
-         Text_Food.text = "食物：" + player.Food + "(-" + (player.Food_jia - player.h_Food) + ")" + "/" + (3000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
+         Text_Food.text = "食物：" + player.Food + "(-" + (player.h_Food - player.Food_jia) + ")" + "/" + (3000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
         }
         Text_Wood.text = "木材：" + player.Wood + "(+" + player.Wood_jia + ")" + "/" + (3000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
         Text_Stone.text = "石料：" + player.Stone + "(+" + player.Stone_jia + ")" + "/" + (3000 * (panel2.cangku + panel2_1.cangku + panel2_2.cangku + panel2_3.cangku));
@@ -1403,6 +1403,12 @@ public class MainSystem : MonoBehaviour
         panel1.qishi = booletr.GetBool("panel1.qishi");
         panel2.flag = booletr.GetBool("panel2.flag");
         panel2.b_Q = booletr.GetBool("panel2.b_Q");
+        panel2_1.flag = booletr.GetBool("panel2_1.flag");
+        panel2_1.b_Q = booletr.GetBool("panel2_1.b_Q");
+        panel2_2.flag = booletr.GetBool("panel2_2.flag");
+        panel2_2.b_Q = booletr.GetBool("panel2_2.b_Q");
+        panel2_3.flag = booletr.GetBool("panel2_3.flag");
+        panel2_3.b_Q = booletr.GetBool("panel2_3.b_Q");
         panel1_1.cityclick = booletr.GetBool("panel1_1.cityclick");
         panel1_2.cityclick = booletr.GetBool("panel1_2.cityclick");
         panel1_3.cityclick = booletr.GetBool("panel1_3.cityclick");
@@ -1623,6 +1629,12 @@ public class MainSystem : MonoBehaviour
         panel1.qishi = booletr.GetBool("01panel1.qishi");
         panel2.flag = booletr.GetBool("01panel2.flag");
         panel2.b_Q = booletr.GetBool("01panel2.b_Q");
+        panel2_1.flag = booletr.GetBool("01panel2_1.flag");
+        panel2_1.b_Q = booletr.GetBool("01panel2_1.b_Q");
+        panel2_2.flag = booletr.GetBool("01panel2_2.flag");
+        panel2_2.b_Q = booletr.GetBool("01panel2_2.b_Q");
+        panel2_3.flag = booletr.GetBool("01panel2_3.flag");
+        panel2_3.b_Q = booletr.GetBool("01panel2_3.b_Q");
         panel1_1.cityclick = booletr.GetBool("01panel1_1.cityclick");
         panel1_2.cityclick = booletr.GetBool("01panel1_2.cityclick");
         panel1_3.cityclick = booletr.GetBool("01panel1_3.cityclick");
@@ -1844,6 +1856,12 @@ public class MainSystem : MonoBehaviour
         panel1.qishi = booletr.GetBool("10panel1.qishi");
         panel2.flag = booletr.GetBool("10panel2.flag");
         panel2.b_Q = booletr.GetBool("10panel2.b_Q");
+        panel2_1.flag = booletr.GetBool("10panel2_1.flag");
+        panel2_1.b_Q = booletr.GetBool("10panel2_1.b_Q");
+        panel2_2.flag = booletr.GetBool("10panel2_2.flag");
+        panel2_2.b_Q = booletr.GetBool("10panel2_2.b_Q");
+        panel2_3.flag = booletr.GetBool("10panel2_3.flag");
+        panel2_3.b_Q = booletr.GetBool("10panel2_3.b_Q");
         panel1_1.cityclick = booletr.GetBool("10panel1_1.cityclick");
         panel1_2.cityclick = booletr.GetBool("10panel1_2.cityclick");
         panel1_3.cityclick = booletr.GetBool("10panel1_3.cityclick");
@@ -1854,6 +1872,9 @@ public class MainSystem : MonoBehaviour
         panel1_2.kuang = booletr.GetBool("10panel1_2.kuang");
         panel1_3.kuang = booletr.GetBool("10panel1_3.kuang");
         CIty.gz = PlayerPrefs.GetInt("10CIty.gz");
+        CIty_1.gz = PlayerPrefs.GetInt("10CIty_1.gz");
+        CIty_2.gz = PlayerPrefs.GetInt("10CIty_2.gz");
+        CIty_3.gz = PlayerPrefs.GetInt("10CIty_3.gz");
         CIty.renkou = PlayerPrefs.GetInt("10CIty.renkou");
         CIty.renkou_max = PlayerPrefs.GetInt("10CIty.renkou_max");
         CIty.flag = booletr.GetBool("10CIty.flag");

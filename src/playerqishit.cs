@@ -107,6 +107,7 @@ public class playerqishit : MonoBehaviour
        if(level[0]>1&&d0){
             d0 = false;
             level[0]--;
+            xp[0] += level[0] * level[0] * 100;
             leveldown(0, l0);
         }
     }
@@ -116,6 +117,7 @@ public class playerqishit : MonoBehaviour
         {
             d1 = false;
             level[1]--;
+            xp[1] += level[1] * level[1] * 100;
             leveldown(1, l1);
         }
     }
@@ -125,6 +127,7 @@ public class playerqishit : MonoBehaviour
         {
             d2 = false;
             level[2]--;
+            xp[2] += level[2] * level[2] * 100;
             leveldown(2, l2);
         }
     }

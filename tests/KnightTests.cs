@@ -124,7 +124,7 @@ public class KnightTests : Game
             Assert.Contains(Stats(i) - (4 + 2 + 3 + 8), new[] { 2, 3 });
             Do($"playerqishit.b_level{i}_d");
             Do($"playerqishit.b_level{i}_d");
-            Assert.Equal((1, 17), (playerqishit.level[i], Stats(i)));
+            Assert.Equal((1, 17, 150), (playerqishit.level[i], Stats(i), playerqishit.xp[i]));
         }
         playerqishit.xp[1] = 400;
         Do("playerqishit.b_level1");

@@ -24,6 +24,7 @@ public class SaveTests : Game
             Set($"{city}.b3", true);
             Set($"{city}.gz", n++);
         }
+        foreach (var city in new[] { "_1", "_2", "_3" }) Do($"panel2{city}.qiguang");
         var gold = player.Jingbi;
         Frames(1);
         Assert.Equal("saved, bye", scene.Run("quit"));
@@ -43,6 +44,7 @@ public class SaveTests : Game
             Assert.True(S($"{city}.b3"));
             Assert.Equal(n++, S($"{city}.gz"));
         }
+        Assert.True(panel2_1.b_Q && panel2_2.b_Q && panel2_3.b_Q);
         Assert.Equal("新纪元：0年1月2周", Get<MainSystem>().Text_time.text);
     }
 
@@ -95,12 +97,14 @@ public class SaveTests : Game
         player.Jingbi = 777;
         playerqishit.level[2] = 5;
         panel1_3.kuang = true;
+        CIty_3.gz = 9;
         Do("MainSystem.save_F_10");
         player.Jingbi = 1;
         playerqishit.level[2] = 1;
         panel1_3.kuang = false;
+        CIty_3.gz = 0;
         Do("MainSystem.load_F_10");
-        Assert.Equal((777, 5), (player.Jingbi, playerqishit.level[2]));
+        Assert.Equal((777, 5, 9), (player.Jingbi, playerqishit.level[2], CIty_3.gz));
         Assert.True(panel1_3.kuang);
     }
 
