@@ -20,195 +20,195 @@ public class fengong : MonoBehaviour
     }
     public void beishu1()
     {
-        if (a1.GetComponent<Toggle>().isOn == true)
+        if (a1.isOn == true)
         {
             x1 = 1;
         }
-        if (b1.GetComponent<Toggle>().isOn == true)
+        if (b1.isOn == true)
         {
             x1 = 10;
         }
-        if (c1.GetComponent<Toggle>().isOn == true)
+        if (c1.isOn == true)
         {
             x1 = 100;
         }
     }
     public void beishu2()
     {
-        if (a2.GetComponent<Toggle>().isOn == true)
+        if (a2.isOn == true)
         {
             x2 = 1;
         }
-        if (b2.GetComponent<Toggle>().isOn == true)
+        if (b2.isOn == true)
         {
             x2 = 10;
         }
-        if (c2.GetComponent<Toggle>().isOn == true)
+        if (c2.isOn == true)
         {
             x2 = 100;
         }
     }
     public void beishu3()
     {
-        if (a3.GetComponent<Toggle>().isOn == true)
+        if (a3.isOn == true)
         {
             x3 = 1;
         }
-        if (b3.GetComponent<Toggle>().isOn == true)
+        if (b3.isOn == true)
         {
             x3 = 10;
         }
-        if (c3.GetComponent<Toggle>().isOn == true)
+        if (c3.isOn == true)
         {
             x3 = 100;
         }
     }
     public void beishu4()
     {
-        if (a4.GetComponent<Toggle>().isOn == true)
+        if (a4.isOn == true)
         {
             x4 = 1;
         }
-        if (b4.GetComponent<Toggle>().isOn == true)
+        if (b4.isOn == true)
         {
             x4 = 10;
         }
-        if (c4.GetComponent<Toggle>().isOn == true)
+        if (c4.isOn == true)
         {
             x4 = 100;
         }
     }
     public void beishu5()
     {
-        if (a5.GetComponent<Toggle>().isOn == true)
+        if (a5.isOn == true)
         {
             x5 = 1;
         }
-        if (b5.GetComponent<Toggle>().isOn == true)
+        if (b5.isOn == true)
         {
             x5 = 10;
         }
-        if (c5.GetComponent<Toggle>().isOn == true)
+        if (c5.isOn == true)
         {
             x5 = 100;
         }
     }
     public void beishu6()
     {
-        if (a6.GetComponent<Toggle>().isOn == true)
+        if (a6.isOn == true)
         {
             x6 = 1;
         }
-        if (b6.GetComponent<Toggle>().isOn == true)
+        if (b6.isOn == true)
         {
             x6 = 10;
         }
-        if (c6.GetComponent<Toggle>().isOn == true)
+        if (c6.isOn == true)
         {
             x6 = 100;
         }
     }
     public void beishu7()
     {
-        if (a7.GetComponent<Toggle>().isOn == true)
+        if (a7.isOn == true)
         {
             x7 = 1;
         }
-        if (b7.GetComponent<Toggle>().isOn == true)
+        if (b7.isOn == true)
         {
             x7 = 10;
         }
-        if (c7.GetComponent<Toggle>().isOn == true)
+        if (c7.isOn == true)
         {
             x7 = 100;
         }
     }
     public void beishu8()
     {
-        if (a8.GetComponent<Toggle>().isOn == true)
+        if (a8.isOn == true)
         {
             x8 = 1;
         }
-        if (b8.GetComponent<Toggle>().isOn == true)
+        if (b8.isOn == true)
         {
             x8 = 10;
         }
-        if (c8.GetComponent<Toggle>().isOn == true)
+        if (c8.isOn == true)
         {
             x8 = 100;
         }
     }
     public void beishu9()
     {
-        if (a9.GetComponent<Toggle>().isOn == true)
+        if (a9.isOn == true)
         {
             x9 = 1;
         }
-        if (b9.GetComponent<Toggle>().isOn == true)
+        if (b9.isOn == true)
         {
             x9 = 10;
         }
-        if (c9.GetComponent<Toggle>().isOn == true)
+        if (c9.isOn == true)
         {
             x9 = 100;
         }
     }
     public void beishu10()
     {
-        if (a10.GetComponent<Toggle>().isOn == true)
+        if (a10.isOn == true)
         {
             x10 = 1;
         }
-        if (b10.GetComponent<Toggle>().isOn == true)
+        if (b10.isOn == true)
         {
             x10 = 10;
         }
-        if (c10.GetComponent<Toggle>().isOn == true)
+        if (c10.isOn == true)
         {
             x10 = 100;
         }
     }
     public void beishu11()
     {
-        if (a11.GetComponent<Toggle>().isOn == true)
+        if (a11.isOn == true)
         {
             x11 = 1;
         }
-        if (b11.GetComponent<Toggle>().isOn == true)
+        if (b11.isOn == true)
         {
             x11 = 10;
         }
-        if (c11.GetComponent<Toggle>().isOn == true)
+        if (c11.isOn == true)
         {
             x11 = 100;
         }
     }
     public void beishu12()
     {
-        if (a12.GetComponent<Toggle>().isOn == true)
+        if (a12.isOn == true)
         {
             x12 = 1;
         }
-        if (b12.GetComponent<Toggle>().isOn == true)
+        if (b12.isOn == true)
         {
             x12 = 10;
         }
-        if (c12.GetComponent<Toggle>().isOn == true)
+        if (c12.isOn == true)
         {
             x12 = 100;
         }
     }
     public void beishu13()
     {
-        if (a13.GetComponent<Toggle>().isOn == true)
+        if (a13.isOn == true)
         {
             x13 = 1;
         }
-        if (b13.GetComponent<Toggle>().isOn == true)
+        if (b13.isOn == true)
         {
             x13 = 10;
         }
-        if (c13.GetComponent<Toggle>().isOn == true)
+        if (c13.isOn == true)
         {
             x13 = 100;
         }
