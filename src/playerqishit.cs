@@ -40,27 +40,26 @@ public class playerqishit : MonoBehaviour
         }
     }
     /// <summary>
-    /// The local level hides the static level array inside this method, so the array is untouched
-    /// here.
+    /// Raises one random stat of knight i and returns its code: 1 attack, 2 defence, 3 speed, 4 hp.
     /// </summary>
     public int levelup(int i) {
-        int level;
+        int stat;
        // Random.Range with ints excludes the upper bound, so the result is 1 to 4 and one case
        // below always matches.
-       level= Random.Range(1, 5);
-        switch (level) {
+       stat= Random.Range(1, 5);
+        switch (stat) {
             case 1:attack[i] += 2;break;
             case 2:defence[i] += 2;break;
             case 3:Speed[i] += 2;break;
             case 4:hp[i] += 3;break;
         }
-        return level;
+        return stat;
     }
     /// <summary>
     /// Reverses levelup exactly for the same stat code; a code outside 1–4 changes nothing.
     /// </summary>
-    public void leveldown(int i, int j) {
-        switch (j) {
+    public void leveldown(int i, int stat) {
+        switch (stat) {
             case 1:attack[i] -= 2;break;
             case 2:defence[i] -= 2;break;
             case 3:Speed[i] -= 2;break;
