@@ -1,5 +1,5 @@
 /*
- * Mirrors panel2_2 for a second city, with its own static counts and capacities but the same
+ * Mirrors panel2_2 for the fourth city, with its own static counts and capacities but the same
  * static player resource totals, so spending here reduces what panel2_2 can afford. The upgrade
  * handlers for resource buildings are gated by CIty_3.flag instead of CIty_2.flag. Update
  * recomputes the capacities and redraws the labels every frame, so each purchase shows on the next
